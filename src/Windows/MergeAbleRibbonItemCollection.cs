@@ -45,7 +45,7 @@ namespace Autodesk.Aec.Windows
         {
             // Throws InvalidCastException if the key holds something other than an item
             // collection, so a wrong key reports as an assert below rather than a cast failure.
-            var acadQAT = AcadResources[(object)MergeTarget] as ICollection<RibbonItem>;
+            var acadQAT = AcadResources[MergeTarget] as ICollection<RibbonItem>;
 
             Util.Assert(acadQAT != null, string.Format("{0} is NOT defined in {1}.", mMergeTarget, AcadResources.Source.AbsoluteUri));
 
