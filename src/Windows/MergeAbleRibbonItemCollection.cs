@@ -43,8 +43,8 @@ namespace Autodesk.Aec.Windows
 
         private void MergeAcadItems()
         {
-            // Throws InvalidCastException if the key holds something other than an item
-            // collection, so a wrong key reports as an assert below rather than a cast failure.
+            // Yields null if the key holds something other than an item collection, so a wrong
+            // key reports as the assert below rather than a cast failure.
             var acadQAT = AcadResources[MergeTarget] as ICollection<RibbonItem>;
 
             Util.Assert(acadQAT != null, string.Format("{0} is NOT defined in {1}.", mMergeTarget, AcadResources.Source.AbsoluteUri));
